@@ -207,11 +207,11 @@ namespace Define
 		/// <summary>ダウンロード管理用のDLCアイテムとイベントのテーブル</summary>
 		private static readonly Dictionary<int, int> DLCEventTable = new Dictionary<int, int>
 		{
-			{ Item.ID_DLC_5, DLC_1_EVENT_ID },
+			{ Item.ID_DLC_1, DLC_1_EVENT_ID },
 			{ Item.ID_DLC_2, DLC_2_EVENT_ID },
 			{ Item.ID_DLC_3, DLC_3_EVENT_ID },
 			{ Item.ID_DLC_4, DLC_4_EVENT_ID },
-			{ Item.ID_DLC_1, DLC_5_EVENT_ID },
+			{ Item.ID_DLC_5, DLC_5_EVENT_ID },
 			{ Item.ID_DLC_6, DLC_6_EVENT_ID },
 			{ Item.ID_DLC_7, DLC_7_EVENT_ID },
 			{ Item.ID_DLC_8, DLC_8_EVENT_ID },
@@ -250,8 +250,7 @@ namespace Define
 		/// <param name="item_id">DLC購入アイテムID</param>
 		public static int DLCItemIdToEventId(int item_id)
 		{
-			// The table does not follow number order: DLC item 5 maps to event 1 and item 1 maps
-			// to event 5, while the rest match. A DLC item not in the table returns -1.
+			// Each DLC item n maps to DLC n's event. An item not in the table returns -1.
 			return SystemUtility.GetValue(DLCEventTable, item_id, -1);
 		}
 
