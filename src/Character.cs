@@ -464,7 +464,7 @@ namespace Define
             /// <summary>コロボックルのID(手伝いができるコロボックル)</summary>
             public static readonly int[] NPC_IDS =
             {
-                126,
+                (int)Id.KorobokkurRed,
                 127,
                 128,
                 129,
