@@ -88,18 +88,18 @@ namespace Define
 		}
 
 		/// <summary>魚シルエットエフェクトIDを取得</summary>
-		/// <param name="shilhouette_id">シルエットの設定ID</param>
-		public static int GetFishSilhouetteEffectId(int shilhouette_id)
+		/// <param name="silhouette_id">シルエットの設定ID</param>
+		public static int GetFishSilhouetteEffectId(int silhouette_id)
 		{
 			// A silhouette ID of -1 means no silhouette; it is passed through so it is not added
 			// to the base ID.
-			if (shilhouette_id == -1)
+			if (silhouette_id == -1)
 			{
 				return -1;
 			}
 
 			// The silhouette ID is an offset from the base, for example 3 gives 200090003.
-			return (FISH_SILHOUETTE_BASE_EFFECT_ID + shilhouette_id);
+			return (FISH_SILHOUETTE_BASE_EFFECT_ID + silhouette_id);
 		}
 
 		/// <summary>釣り浮きリソースパスを取得</summary>
