@@ -276,7 +276,7 @@ namespace Define
 
                 /// <summary>好感度段階の閾値</summary>
                 public static readonly int[] THRESHOLDS = {
-                        0,      // 最低好感度
+                        MIN,    // 最低好感度
                         100,    // 1
                         400,    // 2
                         900,    // 3
@@ -285,7 +285,7 @@ namespace Define
                         4200,   // 6
                         5900,   // 7
                         7900,   // 8
-                        10000,  // 最大好感度
+                        MAX,    // 最大好感度
                 };
 
                 /// <summary>野生動物の好感度段階の閾値</summary>
