@@ -143,8 +143,8 @@ namespace Define
 				return 700030000;
 			}
 
-			// -1 means no footprint on this ground.
-			return -1;
+			// Id.None means no footprint on this ground.
+			return (int)Id.None;
 		}
 	}
 }

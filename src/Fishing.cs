@@ -91,11 +91,11 @@ namespace Define
 		/// <param name="silhouette_id">シルエットの設定ID</param>
 		public static int GetFishSilhouetteEffectId(int silhouette_id)
 		{
-			// A silhouette ID of -1 means no silhouette; it is passed through so it is not added
-			// to the base ID.
+			// A silhouette ID of -1 means no silhouette, so it gives no effect (Effect.Id.None)
+			// rather than being added to the base ID.
 			if (silhouette_id == -1)
 			{
-				return -1;
+				return (int)Effect.Id.None;
 			}
 
 			// The silhouette ID is an offset from the base, for example 3 gives 200090003.
