@@ -191,10 +191,8 @@ namespace Define
 				[System.Flags]
                 public enum StatusEnum
                 {
-                    /// <summary>
-                    /// These are bit flags, so one status value can hold several modes at once and
-                    /// is tested with a bitwise AND.
-                    /// </summary>
+                    // These are bit flags, so one status value can hold several modes at once and
+                    // is tested with a bitwise AND.
                     Sleep        = 1 << 0,   // 寝る
                     Work         = 1 << 1,   // 作業
                     Move         = 1 << 2,   // 移動
@@ -216,10 +214,8 @@ namespace Define
 				/// <summary>AI「タイプ」</summary>
 				public enum TypeEnum
                 {
-                    /// <summary>
-                    /// Unlike StatusEnum, these are plain indexes rather than bits, and
-                    /// GetAssistWorkAIId adds them straight into an AI ID.
-                    /// </summary>
+                    // Unlike StatusEnum, these are plain indexes rather than bits, and
+                    // GetAssistWorkAIId adds them straight into an AI ID.
                     None       = -1,   // 指定なし
                     Sleep      = 0,    // 寝るだけ
                     Work       = 1,    // 作業のみ
@@ -501,10 +497,8 @@ namespace Define
             /// <summary>回復時間帯ごとの回復量の倍率</summary>
             public static class RecoveryRate
             {
-                /// <summary>
-                /// These scale RECOVERY_SLEEP_PER_HOUR; for example, 10 × 0.6 gives 6 per hour in
-                /// the midnight band.
-                /// </summary>
+                // These scale RECOVERY_SLEEP_PER_HOUR; for example, 10 × 0.6 gives 6 per hour in
+                // the midnight band.
                 public static readonly float LATE_NIGHT = 0.9f;
                 public static readonly float MIDNIGHT = 0.6f;
                 public static readonly float DAWN = 0.3f;
@@ -555,9 +549,7 @@ namespace Define
             /// <summary>口テクスチャの種類</summary>
             public enum TypeEnum
             {
-                /// <summary>
-                /// Length is the count of real faces and must stay last, one past the highest face.
-                /// </summary>
+                // Length is the count of real faces and must stay last, one past the highest face.
                 Default = 0,
                 Angry = 1,
                 Free1 = 2,
